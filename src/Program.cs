@@ -13,8 +13,8 @@ namespace IsVeyonExist
             // 32-bit process gets the x86 folder here.
             string[] dirs =  { Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles).TrimEnd(" (x86)".ToCharArray()), "Veyon"),
                                Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFilesX86), "Veyon"),
-                               Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Config"),
-                               Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Screenshots"),
+                               Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Veyon", "Config"),
+                               Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Veyon", "Screenshots"),
                                Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), ".veyon")
             };
 

@@ -11,7 +11,8 @@ namespace IsVeyonExist
         public void PrintsFoldersFoundAndSkipsMissingOnes()
         {
             string home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            string screenshots = Directory.CreateDirectory(Path.Combine(home, ".config", "Screenshots")).FullName;
+            Directory.CreateDirectory(Path.Combine(home, ".config", "Screenshots"));
+            string screenshots = Directory.CreateDirectory(Path.Combine(home, ".config", "Veyon", "Screenshots")).FullName;
             string inProfile = Directory.CreateDirectory(Path.Combine(home, ".veyon")).FullName;
             Environment.SetEnvironmentVariable("HOME", home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
